@@ -1,0 +1,10 @@
+namespace NetJS
+{
+    public class Error : System.Exception
+    {
+        public ErrorStage Stage;
+
+        public Error(string message) : base(message) {
+        }
+    }
+}

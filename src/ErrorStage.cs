@@ -1,0 +1,7 @@
+namespace NetJS
+{
+    public enum ErrorStage
+    {
+        Runtime
+    }
+}
