@@ -46,8 +46,7 @@ namespace NetJS.Util
 					NetJS.State.Application.Error(new Error("Illegal base64url string!") , ErrorStage.Runtime);
 					break;
 			}
-			var decbuff = Convert.FromBase64String(canInput);
-			return decbuff;
+			return Convert.FromBase64String(canInput);
 		}
     }
 }
